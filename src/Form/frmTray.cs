@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Windows.Forms;
 
+using App.ShutDown;
 using Auto_Close.Properties;
 
 namespace Auto_Close
@@ -30,6 +33,14 @@ namespace Auto_Close
             if (Array.IndexOf(args, "-startup") < 0)
             {
                 frmMain.Show();
+            }
+            else
+            {
+                // 每次开机的任务: 在 tmrTasks 第一次 Tick 时执行
+                foreach (Class.Auto_Tasks.Task task in Class.Auto_Tasks.Tasks)
+                {
+                    if (task.Enabled && task.Type == 3) Class.Auto_Tasks.Reminders[task] = DateTime.Now;
+                }
             }
         }
 
@@ -69,6 +80,83 @@ namespace Auto_Close
 
         private void tmrTasks_Tick(object sender, EventArgs e)
         {
+            List<Class.Auto_Tasks.Task> dueTasks = new List<Class.Auto_Tasks.Task>();
+            DateTime when;
+
+            foreach (Class.Auto_Tasks.Task task in Class.Auto_Tasks.Tasks)
+            {
+                if (Class.Auto_Tasks.Reminders.TryGetValue(task, out when) && when <= DateTime.Now) dueTasks.Add(task);
+            }
+
+            if (dueTasks.Count == 0) return;
+
+            // 先取消提醒, 任务不会执行两次 (每日的任务: 下一天)
+            foreach (Class.Auto_Tasks.Task task in dueTasks)
+            {
+                Class.Auto_Tasks.UpdateReminder(task);
+            }
+
+            foreach (Class.Auto_Tasks.Task task in dueTasks)
+            {
+                RunTask(task);
+            }
+
+            if (frmMain.Visible) frmMain.LoadTasks();
+            else tmrTray_Tick(null, null);
+        }
+
+        private void RunTask(Class.Auto_Tasks.Task task)
+        {
+            if (task.Prompt && task.TaskType != 3)
+            {
+                FrmConfirm frmConfirm = new FrmConfirm(task.PromptMessage, task.AutoConfirm);
+                if (frmConfirm.ShowDialog() != DialogResult.Yes) return;
+            }
+
+            switch (task.TaskType)
+            {
+                case 0:
+                    RestartOptions[] how = { RestartOptions.ShutDown, RestartOptions.Reboot, RestartOptions.LogOff };
+                    WindowsController.ExitWindows(how[task.ActionType], false);
+                    break;
+                case 1:
+                    foreach (string file in task.ActionString.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries))
+                    {
+                        Process.Start(file);
+                    }
+                    break;
+                case 2:
+                    foreach (Process process in Process.GetProcessesByName(task.ActionString))
+                    {
+                        process.Kill();
+                    }
+                    break;
+                case 3:
+                    if (task.ActionType == 0)
+                    {
+                        ntfTray.ShowBalloonTip(10000, task.Name, task.ActionString, ToolTipIcon.Info);
+                    }
+                    else
+                    {
+                        MessageBox.Show(task.ActionString, task.Name, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    break;
+                case 4:
+                    string[] files = task.ActionString.Split('|');
+                    switch (task.ActionType)
+                    {
+                        case 0: File.Copy(files[0], files[1], true); break;
+                        case 1: File.Move(files[0], Path.Combine(Path.GetDirectoryName(files[0]), files[1])); break;
+                        case 2: File.Delete(files[0]); break;
+                    }
+                    break;
+            }
+
+            if (task.One_Time)
+            {
+                task.Enabled = false;
+                Class.Auto_Tasks.UpdateReminder(task);
+            }
         }
 
         /// <summary>
