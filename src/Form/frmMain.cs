@@ -233,7 +233,6 @@ namespace Auto_Close
                             case "rdbHibernate":
                                 howControl = -2;
                                 message = "时间到,您确定要执行:" + rdb.Text;
-                                ApplyFunction(RestartOptions.Hibernate, message);
                                 timesUp = true;
                                 break;
                             case "rdbLogout":
