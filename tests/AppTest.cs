@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -62,6 +63,12 @@ namespace Auto_Close.Tests
         protected static void Call(object target, string handler)
         {
             target.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { null, null });
+        }
+
+        /// <summary>How often the power stand-in was asked for this action.</summary>
+        protected int Asked(string action)
+        {
+            return Regex.Matches(output.ToString(), "ExitWindows: " + action + "\\b").Count;
         }
 
         /// <summary>Runs the message loop (the timers) until done, or for at most that long.</summary>

@@ -1,5 +1,4 @@
 using System;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Auto_Close.Properties;
@@ -22,11 +21,6 @@ namespace Auto_Close.Tests
         private string LeftTime
         {
             get { return Get<Label>(frmMain, "lblLeftTime").Text ?? ""; }
-        }
-
-        private int Asked(string action)
-        {
-            return Regex.Matches(output.ToString(), "ExitWindows: " + action + "\\b").Count;
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Auto_Close.Class;
@@ -31,11 +30,6 @@ namespace Auto_Close.Tests
         {
             Thread.Sleep(400);
             Call(frmTray, "tmrTasks_Tick");
-        }
-
-        private int Asked(string action)
-        {
-            return Regex.Matches(output.ToString(), "ExitWindows: " + action + "\\b").Count;
         }
 
         [Fact]
