@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.Win32;
+using Auto_Close.Class;
 using Auto_Close.Properties;
 using Xunit;
 
@@ -36,6 +37,20 @@ namespace Auto_Close.Tests
             Assert.Equal(1, Asked("Hibernate"));
             Assert.Equal("执行", btnApply.Text);
             Assert.True(Get<RadioButton>(frmMain, "rdbClose").Enabled);
+        }
+
+        [Fact]
+        public void ScheduledTasksRunAgainAfterAQuickModeActionRanByItself()
+        {
+            Get<RadioButton>(frmMain, "rdbLogout").Checked = true;
+            Call(frmMain, "btnApply_Click");
+            Pump(3, () => Asked("LogOff") > 0);
+            Assert.Equal(1, Asked("LogOff"));
+
+            Auto_Tasks.AddNewTask("任务", 0, DateTime.Now.AddSeconds(1), true, false, false, false, "", false, "", 0, 0, 1, "");
+            Pump(4, () => Asked("Reboot") > 0);
+
+            Assert.Equal(1, Asked("Reboot"));
         }
 
         [Fact]

@@ -270,6 +270,7 @@ namespace Auto_Close
             {
                 timesUp = false;
                 tmrQuick.Enabled = false;
+                (this.Owner as FrmTray).tmrTasks.Enabled = true;
 
                 ApplyFunction((RestartOptions)howControl, message);
             }
