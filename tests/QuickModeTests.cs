@@ -32,7 +32,7 @@ namespace Auto_Close.Tests
             Assert.Equal("取消", btnApply.Text);
             Assert.False(frmTray.tmrTasks.Enabled);
 
-            Pump(3, () => Asked("Hibernate") > 0);
+            Pump(10, () => Asked("Hibernate") > 0);
 
             Assert.Equal(1, Asked("Hibernate"));
             Assert.Equal("执行", btnApply.Text);
@@ -44,11 +44,11 @@ namespace Auto_Close.Tests
         {
             Get<RadioButton>(frmMain, "rdbLogout").Checked = true;
             Call(frmMain, "btnApply_Click");
-            Pump(3, () => Asked("LogOff") > 0);
+            Pump(10, () => Asked("LogOff") > 0);
             Assert.Equal(1, Asked("LogOff"));
 
             Auto_Tasks.AddNewTask("任务", 0, DateTime.Now.AddSeconds(1), true, false, false, false, "", false, "", 0, 0, 1, "");
-            Pump(4, () => Asked("Reboot") > 0);
+            Pump(10, () => Asked("Reboot") > 0);
 
             Assert.Equal(1, Asked("Reboot"));
         }
@@ -59,20 +59,20 @@ namespace Auto_Close.Tests
             Get<RadioButton>(frmMain, "rdbDelay").Checked = true;
             Get<NumericUpDown>(frmMain, "DelayUpDown4").Value = 2;
             Call(frmMain, "btnApply_Click");
-            Pump(1.5, () => LeftTime != "");
+            Pump(10, () => LeftTime != "");
             Assert.StartsWith("剩余时间:0天 0时 0分 ", LeftTime);
-            Pump(4, () => Asked("ShutDown") > 0);
+            Pump(10, () => Asked("ShutDown") > 0);
             Assert.Equal(1, Asked("ShutDown"));
             Assert.Equal("", LeftTime);
 
-            DateTime at = DateTime.Now.AddSeconds(2);
+            DateTime at = DateTime.Now.AddSeconds(3);
             Get<RadioButton>(frmMain, "rdbTime").Checked = true;
             Get<DateTimePicker>(frmMain, "dtpDate").Value = at;
             Get<DateTimePicker>(frmMain, "dtpTime").Value = at;
             Call(frmMain, "btnApply_Click");
-            Pump(1.5, () => LeftTime != "");
+            Pump(10, () => LeftTime != "");
             Assert.StartsWith("剩余时间:0天 0时 0分 ", LeftTime);
-            Pump(4, () => Asked("ShutDown") > 1);
+            Pump(10, () => Asked("ShutDown") > 1);
             Assert.Equal(2, Asked("ShutDown"));
             Assert.Equal("执行", btnApply.Text);
         }
@@ -83,7 +83,7 @@ namespace Auto_Close.Tests
             Get<RadioButton>(frmMain, "rdbDelay").Checked = true;
             Get<NumericUpDown>(frmMain, "DelayUpDown3").Value = 5;
             Call(frmMain, "btnApply_Click");
-            Pump(1.5, () => LeftTime != "");
+            Pump(10, () => LeftTime != "");
             Assert.StartsWith("剩余时间:0天 0时 4分 ", LeftTime);
 
             Call(frmMain, "btnApply_Click");

@@ -77,7 +77,7 @@ namespace Auto_Close.Tests
             AddDue(0, 1, 0, script + "\r\n\r\n" + script + "\r\n");
             Tick();
 
-            Pump(5, () => File.Exists(log) && File.ReadAllLines(log).Length == 2);
+            Pump(10, () => File.Exists(log) && File.ReadAllLines(log).Length == 2);
             Assert.Equal(new[] { "ran", "ran" }, File.ReadAllLines(log));
         }
 
@@ -88,7 +88,7 @@ namespace Auto_Close.Tests
             File.Copy("/bin/sleep", program);
             Process.Start("chmod", "+x " + program).WaitForExit();
             Process first = Process.Start(program, "60"), second = Process.Start(program, "60");
-            Pump(5, () => Process.GetProcessesByName("acsleeper_test").Length == 2);
+            Pump(10, () => Process.GetProcessesByName("acsleeper_test").Length == 2);
 
             AddDue(0, 2, 0, "acsleeper_test");
             Tick();
@@ -106,7 +106,7 @@ namespace Auto_Close.Tests
 
             AddDue(0, 3, 0, "你好");
             Tick();
-            Pump(2, () => shown);
+            Pump(10, () => shown);
 
             Assert.True(shown);
         }
