@@ -229,7 +229,7 @@ namespace Auto_Close
 				switch (cmbSound.SelectedIndex)
 				{
 					case 0: AdvancedMessage = false; break;
-					case 1: Special = txtSound.Text; break;
+					case 5: Special = txtSound.Text; break;
 				}
 
 				switch (cmbTaskType.SelectedIndex)

@@ -68,6 +68,21 @@ namespace Auto_Close.Tests
         }
 
         [Fact]
+        public void FailedTaskShowsItsErrorIsStillDisabledAndTheNextDueTaskRuns()
+        {
+            bool shown = false;
+            Get<NotifyIcon>(frmTray, "ntfTray").BalloonTipShown += delegate { shown = true; };
+            Auto_Tasks.Task failed = AddDue(2, 4, 0, Path.Combine(dir, "missing.txt") + "|" + Path.Combine(dir, "b.txt"), oneTime: true);
+            AddDue(0, 0, 0, "");
+            Tick();
+
+            Assert.Equal(1, Asked("ShutDown"));
+            Assert.False(failed.Enabled);
+            Pump(10, () => shown);
+            Assert.True(shown);
+        }
+
+        [Fact]
         public void RunProgramTaskStartsEachLine()
         {
             string script = Path.Combine(dir, "run.sh"), log = Path.Combine(dir, "run.log");

@@ -11,7 +11,7 @@ namespace Auto_Close.Tests
         [Fact]
         public void TaskAddedWithTheWizardShowsInBothListsAndStaysAfterARestart()
         {
-            AddTask("关机任务");
+            AddTask("关机任务", frmAddTask => { frmAddTask.cmbSound.SelectedIndex = 5; frmAddTask.txtSound.Text = "ding.wav"; });
 
             Assert.Single(Auto_Tasks.Tasks);
             Assert.Equal("关机任务", frmMain.lsvTasks.Items[0].Text);
@@ -23,6 +23,7 @@ namespace Auto_Close.Tests
             Start();
 
             Assert.Equal("关机任务", Auto_Tasks.Tasks[0].Name);
+            Assert.Equal("ding.wav", Auto_Tasks.Tasks[0].SoundFile);
             Assert.Equal("关机任务", frmMain.lsvTasks.Items[0].Text);
         }
 

@@ -164,7 +164,7 @@ namespace Auto_Close
             Settings.Default.OnStartup = chkStartup.Checked;
 
             // settings registry
-            RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run", true);
+            RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
 
             if (chkStartup.Checked)
             {
@@ -174,6 +174,7 @@ namespace Auto_Close
             {
                 rk.DeleteValue("Auto Close .NET", false);
             }
+            rk.Close();
 
             Settings.Default.Save();
         }

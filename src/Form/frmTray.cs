@@ -109,47 +109,57 @@ namespace Auto_Close
         {
             if (task.Prompt && task.TaskType != 3)
             {
-                FrmConfirm frmConfirm = new FrmConfirm(task.PromptMessage, task.AutoConfirm);
-                if (frmConfirm.ShowDialog() != DialogResult.Yes) return;
+                using (FrmConfirm frmConfirm = new FrmConfirm(task.PromptMessage, task.AutoConfirm))
+                {
+                    if (frmConfirm.ShowDialog() != DialogResult.Yes) return;
+                }
             }
 
-            switch (task.TaskType)
+            try
             {
-                case 0:
-                    RestartOptions[] how = { RestartOptions.ShutDown, RestartOptions.Reboot, RestartOptions.LogOff };
-                    WindowsController.ExitWindows(how[task.ActionType], false);
-                    break;
-                case 1:
-                    foreach (string file in task.ActionString.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries))
-                    {
-                        Process.Start(file);
-                    }
-                    break;
-                case 2:
-                    foreach (Process process in Process.GetProcessesByName(task.ActionString))
-                    {
-                        process.Kill();
-                    }
-                    break;
-                case 3:
-                    if (task.ActionType == 0)
-                    {
-                        ntfTray.ShowBalloonTip(10000, task.Name, task.ActionString, ToolTipIcon.Info);
-                    }
-                    else
-                    {
-                        MessageBox.Show(task.ActionString, task.Name, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    }
-                    break;
-                case 4:
-                    string[] files = task.ActionString.Split('|');
-                    switch (task.ActionType)
-                    {
-                        case 0: File.Copy(files[0], files[1], true); break;
-                        case 1: File.Move(files[0], Path.Combine(Path.GetDirectoryName(files[0]), files[1])); break;
-                        case 2: File.Delete(files[0]); break;
-                    }
-                    break;
+                switch (task.TaskType)
+                {
+                    case 0:
+                        RestartOptions[] how = { RestartOptions.ShutDown, RestartOptions.Reboot, RestartOptions.LogOff };
+                        WindowsController.ExitWindows(how[task.ActionType], false);
+                        break;
+                    case 1:
+                        foreach (string file in task.ActionString.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries))
+                        {
+                            Process.Start(file);
+                        }
+                        break;
+                    case 2:
+                        foreach (Process process in Process.GetProcessesByName(task.ActionString))
+                        {
+                            process.Kill();
+                        }
+                        break;
+                    case 3:
+                        if (task.ActionType == 0)
+                        {
+                            ntfTray.ShowBalloonTip(10000, task.Name, task.ActionString, ToolTipIcon.Info);
+                        }
+                        else
+                        {
+                            MessageBox.Show(task.ActionString, task.Name, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        }
+                        break;
+                    case 4:
+                        string[] files = task.ActionString.Split('|');
+                        switch (task.ActionType)
+                        {
+                            case 0: File.Copy(files[0], files[1], true); break;
+                            case 1: File.Move(files[0], Path.Combine(Path.GetDirectoryName(files[0]), files[1])); break;
+                            case 2: File.Delete(files[0]); break;
+                        }
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                // 任务失败 (例如文件不存在): 显示错误, 其余的任务照常执行
+                ntfTray.ShowBalloonTip(10000, task.Name, ex.Message, ToolTipIcon.Error);
             }
 
             if (task.One_Time)
