@@ -209,7 +209,7 @@ namespace Auto_Close
             string message = null;
             TimeSpan timeSpan = TimeSpan.Zero;
             bool timesUp = false;
-            int howControl = 0;
+            RestartOptions howControl = RestartOptions.LogOff;
 
             foreach (Control control in grpQuick.Controls)
             {
@@ -222,17 +222,17 @@ namespace Auto_Close
                         switch (rdb.Name)
                         {
                             case "rdbClose":
-                                howControl = 1;
+                                howControl = RestartOptions.ShutDown;
                                 message = "时间到,您确定要执行:" + rdb.Text;
                                 timesUp = true;
                                 break;
                             case "rdbRestart":
-                                howControl = 2;
+                                howControl = RestartOptions.Reboot;
                                 message = "时间到,您确定要执行:" + rdb.Text;
                                 timesUp = true;
                                 break;
                             case "rdbHibernate":
-                                howControl = -2;
+                                howControl = RestartOptions.Hibernate;
                                 message = "时间到,您确定要执行:" + rdb.Text;
                                 timesUp = true;
                                 break;
@@ -241,7 +241,7 @@ namespace Auto_Close
                                 timesUp = true;
                                 break;
                             case "rdbDelay":
-                                howControl = 1;
+                                howControl = RestartOptions.ShutDown;
                                 message = "时间到,您确定要执行:" + rdb.Text;
                                 timeSpan = CalLeftTime(0);
                                 lblLeftTime.Text = lblLeftTime.Tag + timeSpan.Days.ToString() + "天 " + timeSpan.Hours.ToString() + "时 " + timeSpan.Minutes.ToString() + "分 " + timeSpan.Seconds.ToString() + "秒";
@@ -252,7 +252,7 @@ namespace Auto_Close
                                 }
                                 break;
                             case "rdbTime":
-                                howControl = 1;
+                                howControl = RestartOptions.ShutDown;
                                 message = "时间到,您确定要执行:" + rdb.Text;
                                 timeSpan = CalLeftTime(1);
                                 lblLeftTime.Text = lblLeftTime.Tag + timeSpan.Days.ToString() + "天 " + timeSpan.Hours.ToString() + "时 " + timeSpan.Minutes.ToString() + "分 " + timeSpan.Seconds.ToString() + "秒";
@@ -273,7 +273,7 @@ namespace Auto_Close
                 tmrQuick.Enabled = false;
                 (this.Owner as FrmTray).tmrTasks.Enabled = true;
 
-                ApplyFunction((RestartOptions)howControl, message);
+                ApplyFunction(howControl, message);
             }
         }
 
