@@ -32,12 +32,12 @@ namespace Auto_Close
 			{
 			case 0:
 				dtpDate.Value = Class.Auto_Tasks.Tasks[TaskIndex].WhenDate;
-				dtpTime.Value = Convert.ToDateTime(Class.Auto_Tasks.Tasks[TaskIndex].WhenDate);
+				dtpTime.Value = Class.Auto_Tasks.Tasks[TaskIndex].WhenDate;
 				break;
 			case 1:
 				dtpDate.Value = Class.Auto_Tasks.Tasks[TaskIndex].WhenDate;
 				break;
-			case 2: dtpTime.Value = Convert.ToDateTime(Class.Auto_Tasks.Tasks[TaskIndex].WhenDate); break;
+			case 2: dtpTime.Value = Class.Auto_Tasks.Tasks[TaskIndex].WhenDate; break;
 			}
 
 			cmbTaskType.SelectedIndex = Class.Auto_Tasks.Tasks[TaskIndex].TaskType;
