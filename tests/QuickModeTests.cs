@@ -57,7 +57,7 @@ namespace Auto_Close.Tests
         public void DelayAndSetTimeCountDownThenShutDown()
         {
             Get<RadioButton>(frmMain, "rdbDelay").Checked = true;
-            Get<NumericUpDown>(frmMain, "DelayUpDown4").Value = 2;
+            Get<NumericUpDown>(frmMain, "DelayUpDown4").Value = 3;
             Call(frmMain, "btnApply_Click");
             Pump(10, () => LeftTime != "");
             Assert.StartsWith("剩余时间:0天 0时 0分 ", LeftTime);
